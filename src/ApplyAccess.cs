@@ -33,10 +33,12 @@ internal static class ApplyAccess
     internal static void AddRuleSet(System.Collections.Generic.List<rrAccessRule> rules, string key)
     {
         // View is built first because Modify, Undo, Apply and Unapply all take view.ID as their
-        // parent.
+        // parent. The hold reason edit takes modify.ID.
         rrAccessRule view = rrAccessRule.Get(key, ViewCode, ApplyActions.ViewAction);
         rules.Add(view);
-        rules.Add(rrAccessRule.Get(key, ModifyCode, ApplyActions.ModifyAction, view.ID));
+        rrAccessRule modify = rrAccessRule.Get(key, ModifyCode, ApplyActions.ModifyAction, view.ID);
+        rules.Add(modify);
+        rules.Add(rrAccessRule.Get(key, HoldReasonCode, ApplyActions.HoldReasonToken(true), modify.ID));
         rules.Add(rrAccessRule.Get(key, UndoCode, ApplyActions.UndoAction, view.ID));
         rules.Add(rrAccessRule.Get(key, ApplyCode, ApplyActions.ApplyAction, view.ID));
         rules.Add(rrAccessRule.Get(key, UnapplyCode, ApplyActions.UnapplyAction, view.ID));

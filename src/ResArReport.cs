@@ -44,7 +44,7 @@ namespace MELDADEX.AR.Common
             string strLine = null;
             using (System.IO.StreamReader strmRead = new System.IO.StreamReader(strmModule))
               { using (System.IO.StringWriter strwSequence = new System.IO.StringWriter()) 
-                  { while ((strLine = strmRead.ReadLine()) != null) strwSequence.Write(strLine);
+                  { while ((strLine = strmRead.ReadLine()) != null) strwSequence.WriteLine(strLine);
                     strwSequence.Flush();
                     strLine = strwSequence.GetStringBuilder().ToString();
                   } // using

@@ -47,6 +47,7 @@ namespace MELDADEX.AR.Common
             // actions need view rights.
             list.Add(v = rrAccessRule.Get(root, View, Token.View));
             list.Add(m = rrAccessRule.Get(root, Modify, Token.Modify, v.ID));
+            list.Add(rrAccessRule.Get(root, Hold, Token.Hold(true), m.ID));
             list.Add(rrAccessRule.Get(root, Undo, Token.Undo, v.ID));
             list.Add(rrAccessRule.Get(root, Apply, Token.Apply, v.ID));
             list.Add(rrAccessRule.Get(root, Unapply, Token.Unapply, v.ID));

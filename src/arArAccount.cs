@@ -98,6 +98,12 @@ namespace MELDADEX.AR.Common
             rules.Add(rrAccessRule.Get(KEY, ModifyCode, AccountActions.ModifyAction));
             rules.Add(rrAccessRule.Get(KEY, CreateCode, AccountActions.CreateAction));
             rules.Add(rrAccessRule.Get(KEY, DeleteCode, AccountActions.DeleteAction));
+            rules.Add(rrAccessRule.Get(KEY, BalanceCode, AccountActions.BalanceViewToken(true)));
+
+            // Credit Limit
+            rule = rrAccessRule.Get(KEY, CreditLimitCode, AccountActions.CreditLimitField);
+            rules.Add(rule);
+            arViewEdit.AddRuleSet(rules, rule.ID);
 
             // Ledger
             rule = rrAccessRule.Get(KEY, LedgerCode, AccountActions.LedgerTableName);

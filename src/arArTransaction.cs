@@ -73,7 +73,7 @@ namespace MELDADEX.AR.Common
 
         /// <summary>
         /// Order matters: the section root comes first, then Register, then its children, then the
-        /// credit-limit rule.
+        /// credit-limit and unallocated-payment rules.
         /// </summary>
         public static rrAccessRule[] Build()
           { rrAccessRule gruRule; 
@@ -87,6 +87,7 @@ namespace MELDADEX.AR.Common
             AccessRuleHelper.AddDefaultRules(lstAccessRules, gruRule.ID);
 
             lstAccessRules.Add(rrAccessRule.Get(arArTransaction.KEY, arArTransaction.ArExceedCreditLimit, arArTransaction.TransactionRuleNames.AllowExceedCreditLimit));
+            lstAccessRules.Add(rrAccessRule.Get(arArTransaction.KEY, arArTransaction.ArUnallocatedPayment, arArTransaction.TransactionRuleNames.AllowUnallocatedPayment));
 
             return (lstAccessRules.ToArray());
           } // Build()

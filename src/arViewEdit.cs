@@ -21,5 +21,15 @@ namespace MELDADEX.AR.Common
                 default: return null;
             }
         }
+
+        /// <summary>
+        /// Edit takes View's ID as its parent, so editing needs view rights.
+        /// </summary>
+        internal static void AddRuleSet(System.Collections.Generic.List<rrAccessRule> rules, string key)
+        {
+            rrAccessRule view = rrAccessRule.Get(key, ViewCode, rhAccessToken.View);
+            rules.Add(view);
+            rules.Add(rrAccessRule.Get(key, EditCode, rhAccessToken.Edit, view.ID));
+        }
     }
 }

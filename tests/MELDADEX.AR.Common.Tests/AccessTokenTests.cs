@@ -61,6 +61,10 @@ public class AccessTokenTests
         Assert.All(sections, build => Assert.False(build()[0].Securable || build()[0].Granted));
         Assert.All(rules.Skip(1), rule => Assert.False(string.IsNullOrEmpty(rule.Name), rule.ID));
         Assert.Equal(atArAccount.Ledger.View, rules.Single(rule => rule.ID == atArAccount.Ledger.Apply).Dependency);
+        Assert.Equal(atArAccount.Ledger.Modify, rules.Single(rule => rule.ID == atArAccount.Ledger.Hold).Dependency);
+        Assert.Equal("View Balance", rules.Single(rule => rule.ID == atArAccount.Balance).Name);
+        Assert.Equal(atArAccount.CreditLimit.View, rules.Single(rule => rule.ID == atArAccount.CreditLimit.Edit).Dependency);
+        Assert.Contains(rules, rule => rule.ID == atArTransaction.UnallocatedPayment);
         Assert.Null(rules.Single(rule => rule.ID == atArAccount.Link.Delete).Dependency);
         Assert.Equal(atArSetup.View, rules.Single(rule => rule.ID == atArSetup.Configuration.POS).Dependency);
         Assert.Equal("Modify Account Group", rules.Single(rule => rule.ID == atArSetup.AccountGroup).Name);

@@ -20,7 +20,7 @@ public class ReportTests
         Assert.Equal(new Version(1, 0), report.Version);
         Assert.Equal("AR", report.Application);
         Assert.Contains("(" + module + ")", report.Content);
-        Assert.DoesNotContain("\n", report.Content);
+        Assert.EndsWith(Environment.NewLine + "report=" + module.Replace(".rst", "") + Environment.NewLine, report.Content);
     }
 
     [Fact]
