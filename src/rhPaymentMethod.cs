@@ -4,21 +4,18 @@ namespace MELDADEX.AR.Common
 
         // Properties
         public static string TableName
-          { get { return (ResArData.Table("PAYMETHOD")); } } // property
+          { get { return (ResArData.Table(rhPaymentMethod.RecordAlias)); } } // property
 
-        /// <summary>
-        /// Uses the literal "PAYMETHOD", which must stay equal to RecordAlias.
-        /// </summary>
         public static string TableReference
-          { get { return (ResArData.Table("PAYMETHOD", 1)); } } // property
+          { get { return (ResArData.Table(rhPaymentMethod.RecordAlias, 1)); } } // property
 
         /// <summary>
         /// Public here, unlike most record classes.
         /// </summary>
         public static string FieldName(string field)
-          { return (ResArData.Field("PAYMETHOD", field)); }
+          { return (ResArData.Field(rhPaymentMethod.RecordAlias, field)); }
 
         public static string OptionName(string field, bool alt)
-          { return (ResArData.FieldOption("PAYMETHOD", field, alt)); }
+          { return (ResArData.FieldOption(rhPaymentMethod.RecordAlias, field, alt)); }
       } // class rhPaymentMethod
   }

@@ -12,9 +12,9 @@ namespace MELDADEX.AR.Common
         /// entry.
         /// </summary>
         public static string FieldName(string field)
-          { return (ResArData.Field("STATEMENT", field)); }
+          { return (ResArData.Field(rhStatementParam.RecordAlias, field)); }
 
         public static string OptionName(string field, bool alt)
-          { return (ResArData.FieldOption("STATEMENT", field, alt)); }
+          { return (ResArData.FieldOption(rhStatementParam.RecordAlias, field, alt)); }
       } // rhStatementParam()
   }
