@@ -34,7 +34,7 @@ namespace MELDADEX.AR.Common
         {
             public static string View { get { return rhAccessToken.View; } }
             public static string Modify { get { return rhAccessToken.Modify; } }
-            public static string Hold(bool verb) { return rhAccessToken.EditToken(rhAccountLedger.Field.HoldReasonID, verb); }
+            public static string Hold(bool forRule) { return rhAccessToken.EditToken(rhAccountLedger.Field.HoldReasonID, forRule); }
             public static string Undo { get { return "Undo"; } }
             public static string Apply { get { return "Apply"; } }
             public static string Unapply { get { return "Unapply"; } }

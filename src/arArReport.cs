@@ -33,7 +33,7 @@ namespace MELDADEX.AR.Common
         /// Report permissions carry no denial message, so this is always null.
         /// </summary>
         public static string GetError(string strToken)
-          { return ((string)null); }
+          { return (null); }
 
         public static rrAccessToken Get(string strToken)
           { return (new rrAccessToken(strToken, arArReport.GetName(strToken), arArReport.GetError(strToken))); }
